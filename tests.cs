@@ -7,4 +7,7 @@ public class Tests
 {
     [Fact]
     public void HelloDnaGreetsByName() => Assert.Equal("Hello World", MyFunctions.HelloDna("World"));
+
+    [Fact]
+    public void RibbonXmlHoldsTab() => Assert.Contains("<tab id=\"ExampleTab\"", new ExampleRibbon().GetCustomUI("Microsoft.Excel.Workbook"));
 }
